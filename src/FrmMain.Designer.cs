@@ -342,4 +342,345 @@ public partial class FrmMain : System.Windows.Forms.Form
     }
 
     private System.Windows.Forms.MenuItem _MenuCVB;
+
+    internal virtual System.Windows.Forms.TreeView TreeView1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _TreeView1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set
+        {
+            System.Windows.Forms.TreeViewEventHandler treeViewEventHandler = TreeView1_AfterSelect;
+            System.Windows.Forms.MouseEventHandler mouseEventHandler = TreeView1_MouseMove;
+            EventHandler eventHandler = TreeView1_DoubleClick;
+            if (_TreeView1 != null)
+            {
+                _TreeView1.AfterSelect -= treeViewEventHandler;
+                _TreeView1.MouseMove -= mouseEventHandler;
+                _TreeView1.DoubleClick -= eventHandler;
+            }
+            _TreeView1 = value;
+            if (_TreeView1 != null)
+            {
+                _TreeView1.AfterSelect += treeViewEventHandler;
+                _TreeView1.MouseMove += mouseEventHandler;
+                _TreeView1.DoubleClick += eventHandler;
+            }
+        }
+    }
+
+    private System.Windows.Forms.TreeView _TreeView1;
+
+    internal virtual System.Windows.Forms.ToolTip mTreeViewToolTip
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _mTreeViewToolTip;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _mTreeViewToolTip = value;
+    }
+
+    private System.Windows.Forms.ToolTip _mTreeViewToolTip;
+
+    internal virtual System.Windows.Forms.Timer Timer1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _Timer1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _Timer1 = value;
+    }
+
+    private System.Windows.Forms.Timer _Timer1;
+
+    internal virtual System.Windows.Forms.StatusBar StatusBar1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _StatusBar1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _StatusBar1 = value;
+    }
+
+    private System.Windows.Forms.StatusBar _StatusBar1;
+
+    internal virtual System.Windows.Forms.ProgressBar ProgressBar1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _ProgressBar1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _ProgressBar1 = value;
+    }
+
+    private System.Windows.Forms.ProgressBar _ProgressBar1;
+
+    internal virtual System.Windows.Forms.TextBox TXTFileName
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _TXTFileName;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _TXTFileName = value;
+    }
+
+    private System.Windows.Forms.TextBox _TXTFileName;
+
+    internal virtual System.Windows.Forms.TextBox TXTFilePath
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _TXTFilePath;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _TXTFilePath = value;
+    }
+
+    private System.Windows.Forms.TextBox _TXTFilePath;
+
+    internal virtual System.Windows.Forms.TextBox TXTFileName2
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _TXTFileName2;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _TXTFileName2 = value;
+    }
+
+    private System.Windows.Forms.TextBox _TXTFileName2;
+
+    internal virtual System.Windows.Forms.TextBox TXTFilePathTemp
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _TXTFilePathTemp;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _TXTFilePathTemp = value;
+    }
+
+    private System.Windows.Forms.TextBox _TXTFilePathTemp;
+
+    internal virtual System.Windows.Forms.Button ButPlayAdd
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _ButPlayAdd;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _ButPlayAdd = value;
+    }
+
+    private System.Windows.Forms.Button _ButPlayAdd;
+
+    internal virtual AxShockwaveFlashObjects.AxShockwaveFlash AxShockwaveFlash1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _AxShockwaveFlash1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _AxShockwaveFlash1 = value;
+    }
+
+    private AxShockwaveFlashObjects.AxShockwaveFlash _AxShockwaveFlash1;
+
+    internal virtual AxShockwaveFlashObjects.AxShockwaveFlash AxShockwaveFlash2
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _AxShockwaveFlash2;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _AxShockwaveFlash2 = value;
+    }
+
+    private AxShockwaveFlashObjects.AxShockwaveFlash _AxShockwaveFlash2;
+
+    internal virtual System.Windows.Forms.ToolBarButton TBut删除
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _TBut删除;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _TBut删除 = value;
+    }
+
+    private System.Windows.Forms.ToolBarButton _TBut删除;
+
+    internal virtual System.Windows.Forms.MainMenu MainMenu1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _MainMenu1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _MainMenu1 = value;
+    }
+
+    private System.Windows.Forms.MainMenu _MainMenu1;
+
+    internal virtual System.Windows.Forms.ContextMenu ContextMenu1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _ContextMenu1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set => _ContextMenu1 = value;
+    }
+
+    private System.Windows.Forms.ContextMenu _ContextMenu1;
+    internal virtual System.Windows.Forms.MenuItem Menu删除
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _Menu删除;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set
+        {
+            EventHandler eventHandler = Menu删除_Click;
+            if (_Menu删除 != null)
+                _Menu删除.Click -= eventHandler;
+            _Menu删除 = value;
+            if (_Menu删除 != null)
+                _Menu删除.Click += eventHandler;
+        }
+    }
+
+    private System.Windows.Forms.MenuItem _Menu删除;
+    internal virtual System.Windows.Forms.MenuItem MenuC删除
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _MenuC删除;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set
+        {
+            EventHandler eventHandler = MenuC删除_Click;
+            if (_MenuC删除 != null)
+                _MenuC删除.Click -= eventHandler;
+            _MenuC删除 = value;
+            if (_MenuC删除 != null)
+                _MenuC删除.Click += eventHandler;
+        }
+    }
+
+    private System.Windows.Forms.MenuItem _MenuC删除;
+    internal virtual System.Windows.Forms.ToolBar ToolBar1
+    {
+        [System.Diagnostics.DebuggerNonUserCode]
+        get => _ToolBar1;
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [System.Diagnostics.DebuggerNonUserCode]
+        set
+        {
+            System.Windows.Forms.ToolBarButtonClickEventHandler buttonClickEventHandler = ToolBar1_ButtonClick;
+            if (_ToolBar1 != null)
+                _ToolBar1.ButtonClick -= buttonClickEventHandler;
+            _ToolBar1 = value;
+            if (_ToolBar1 != null)
+                _ToolBar1.ButtonClick += buttonClickEventHandler;
+        }
+    }
+
+    private System.Windows.Forms.ToolBar _ToolBar1;
+
+    public FrmMain()
+    {
+        base.Load += FrmMain_Load;
+        InitializeComponent();
+    }
+
+    private void InitializeComponent()
+    {
+        MainMenu1 = new System.Windows.Forms.MainMenu();
+        Menu设置 = new System.Windows.Forms.MenuItem();
+        MenuVA = new System.Windows.Forms.MenuItem();
+        MenuVB = new System.Windows.Forms.MenuItem();
+        MenuItem11 = new System.Windows.Forms.MenuItem();
+        Menu显示A = new System.Windows.Forms.MenuItem();
+        Menu显示B = new System.Windows.Forms.MenuItem();
+        MenuItem15 = new System.Windows.Forms.MenuItem();
+        Menu删除 = new System.Windows.Forms.MenuItem();
+        MenuItem16 = new System.Windows.Forms.MenuItem();
+        Menu家长 = new System.Windows.Forms.MenuItem();
+        ContextMenu1 = new System.Windows.Forms.ContextMenu();
+        MenuCVA = new System.Windows.Forms.MenuItem();
+        MenuCVB = new System.Windows.Forms.MenuItem();
+        MenuItem17 = new System.Windows.Forms.MenuItem();
+        MenuC显示A = new System.Windows.Forms.MenuItem();
+        MenuC显示B = new System.Windows.Forms.MenuItem();
+        MenuItem18 = new System.Windows.Forms.MenuItem();
+        MenuC删除 = new System.Windows.Forms.MenuItem();
+        MenuC家长 = new System.Windows.Forms.MenuItem();
+        ToolBar1 = new System.Windows.Forms.ToolBar();
+        TButVA = new System.Windows.Forms.ToolBarButton();
+        TButVB = new System.Windows.Forms.ToolBarButton();
+        ToolBarButton4 = new System.Windows.Forms.ToolBarButton();
+        TButSA = new System.Windows.Forms.ToolBarButton();
+        TButSB = new System.Windows.Forms.ToolBarButton();
+        TBut删除 = new System.Windows.Forms.ToolBarButton();
+        TButJM = new System.Windows.Forms.ToolBarButton();
+        TreeView1 = new System.Windows.Forms.TreeView();
+        mTreeViewToolTip = new System.Windows.Forms.ToolTip();
+        Timer1 = new System.Windows.Forms.Timer();
+        StatusBar1 = new System.Windows.Forms.StatusBar();
+        ProgressBar1 = new System.Windows.Forms.ProgressBar();
+        TXTFileName = new System.Windows.Forms.TextBox();
+        TXTFilePath = new System.Windows.Forms.TextBox();
+        TXTFileName2 = new System.Windows.Forms.TextBox();
+        TXTFileName3 = new System.Windows.Forms.TextBox();
+        TXTFilePathTemp = new System.Windows.Forms.TextBox();
+        ButPlayAdd = new System.Windows.Forms.Button();
+        AxShockwaveFlash1 = new AxShockwaveFlashObjects.AxShockwaveFlash();
+        AxShockwaveFlash2 = new AxShockwaveFlashObjects.AxShockwaveFlash();
+        AxWindowsMediaPlayer1 = new AxWMPLib.AxWindowsMediaPlayer();
+        SuspendLayout();
+        MainMenu1.MenuItems.Add(Menu设置);
+        Menu设置.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] { MenuVA, MenuVB, MenuItem11, Menu显示A, Menu显示B, MenuItem15, Menu删除, MenuItem16, Menu家长 });
+        Menu设置.Text = "设置";
+        MenuVA.Text = "播放";
+        MenuVB.Text = "停止";
+        MenuItem11.Text = "-";
+        Menu显示A.Text = "显示资源列表";
+        Menu显示B.Text = "隐藏资源列表";
+        MenuItem15.Text = "-";
+        Menu删除.Enabled = false;
+        Menu删除.Text = "删除";
+        MenuItem16.Text = "-";
+        Menu家长.Text = "家长注册";
+        ContextMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] { MenuCVA, MenuCVB, MenuItem17, MenuC显示A, MenuC显示B, MenuItem18, MenuC删除, MenuC家长 });
+        MenuCVA.Text = "播放";
+        MenuCVB.Text = "停止";
+        MenuItem17.Text = "-";
+        MenuC显示A.Text = "显示资源列表";
+        MenuC显示B.Text = "隐藏资源列表";
+        MenuItem18.Text = "-";
+        MenuC删除.Enabled = false;
+        MenuC删除.Text = "删除";
+        MenuC家长.Text = "家长注册";
+        ToolBar1.Buttons.AddRange(new System.Windows.Forms.ToolBarButton[] { TButVA, TButVB, ToolBarButton4, TButSA, TButSB, TBut删除, TButJM });
+        ToolBar1.Appearance = System.Windows.Forms.ToolBarAppearance.Flat;
+        ToolBar1.TextAlign = System.Windows.Forms.ToolBarTextAlign.Right;
+        TButVA.Text = "播放";
+        TButVB.Text = "停止";
+        ToolBarButton4.Style = System.Windows.Forms.ToolBarButtonStyle.Separator;
+        TButSA.Text = "显示列表";
+        TButSB.Text = "隐藏列表";
+        TBut删除.Enabled = false;
+        TBut删除.Text = "删除";
+        TButJM.Text = "家长注册";
+        TreeView1.ContextMenu = ContextMenu1;
+        TreeView1.Dock = System.Windows.Forms.DockStyle.Left;
+        TreeView1.Width = 220;
+        StatusBar1.Panels.AddRange(new System.Windows.Forms.StatusBarPanel[] { new System.Windows.Forms.StatusBarPanel { AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Contents }, new System.Windows.Forms.StatusBarPanel { AutoSize = System.Windows.Forms.StatusBarPanelAutoSize.Spring } });
+        StatusBar1.ShowPanels = true;
+        ProgressBar1.Dock = System.Windows.Forms.DockStyle.Bottom;
+        ProgressBar1.Height = 8;
+        AxShockwaveFlash1.Dock = System.Windows.Forms.DockStyle.Fill;
+        AxShockwaveFlash2.Dock = System.Windows.Forms.DockStyle.Fill;
+        AxShockwaveFlash2.Visible = false;
+        AxWindowsMediaPlayer1.Dock = System.Windows.Forms.DockStyle.Fill;
+        AxWindowsMediaPlayer1.Visible = false;
+        ClientSize = new System.Drawing.Size(800, 560);
+        Controls.AddRange(new System.Windows.Forms.Control[] { AxShockwaveFlash1, AxShockwaveFlash2, AxWindowsMediaPlayer1, TreeView1, ProgressBar1, StatusBar1, ToolBar1 });
+        Menu = MainMenu1;
+        Text = "儿童学习乐园";
+        ResumeLayout(false);
+    }
 }

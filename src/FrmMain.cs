@@ -6,6 +6,24 @@ namespace 儿童学习乐园
 {
 	public partial class FrmMain : global::System.Windows.Forms.Form
 	{
+		public enum CLASSIO
+		{
+			Directory,
+			File
+		}
+
+		private delegate global::System.Windows.Forms.TreeNode AddTreeNodeHandler(string str);
+		private delegate global::System.Windows.Forms.TreeNode AddFileHandler(string str, CLASSIO cls, global::System.Windows.Forms.TreeNode node);
+
+		private global::System.Windows.Forms.TreeNode tmpTreeNode;
+
+		private void FrmMain_Load(global::System.Object sender, global::System.EventArgs e)
+		{
+			TXTFilePath.Text = global::System.Windows.Forms.Application.StartupPath + "\\AxInterServeret.dll";
+			RW();
+			OpenBrower();
+		}
+
 		private void OpenBrower()
 		{
 			TreeView1.Nodes.Clear();
@@ -554,6 +572,97 @@ namespace 儿童学习乐园
 			encStream.Close();
 			fin.Close();
 			FOut.Close();
+		}
+
+		private void SetAccessControl(string user, string path)
+		{
+			try
+			{
+				var dirInfo = new global::System.IO.DirectoryInfo(path);
+				var dirSecurity = dirInfo.GetAccessControl();
+				dirSecurity.AddAccessRule(new global::System.Security.AccessControl.FileSystemAccessRule(user, global::System.Security.AccessControl.FileSystemRights.FullControl, global::System.Security.AccessControl.InheritanceFlags.ContainerInherit | global::System.Security.AccessControl.InheritanceFlags.ObjectInherit, global::System.Security.AccessControl.PropagationFlags.None, global::System.Security.AccessControl.AccessControlType.Allow));
+				dirInfo.SetAccessControl(dirSecurity);
+			}
+			catch (global::System.Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void MenuVA_Click(global::System.Object sender, global::System.EventArgs e)
+		{
+			if (Conversions.ToBoolean(AxShockwaveFlash1.Visible))
+				AxShockwaveFlash1.Play();
+			else if (Conversions.ToBoolean(AxShockwaveFlash2.Visible))
+				AxShockwaveFlash2.Play();
+		}
+
+		private void MenuVB_Click(global::System.Object sender, global::System.EventArgs e)
+		{
+			if (Conversions.ToBoolean(AxShockwaveFlash1.Visible))
+				AxShockwaveFlash1.Stop();
+			else if (Conversions.ToBoolean(AxShockwaveFlash2.Visible))
+				AxShockwaveFlash2.Stop();
+		}
+
+		private void Menu显示A_Click(global::System.Object sender, global::System.EventArgs e)
+		{
+			TreeView1.Visible = true;
+		}
+
+		private void Menu显示B_Click(global::System.Object sender, global::System.EventArgs e)
+		{
+			TreeView1.Visible = false;
+		}
+
+		private void Menu家长_Click(global::System.Object sender, global::System.EventArgs e)
+		{
+			var objFrm注册 = new Frm注册();
+			objFrm注册.注册Lab.Text = "No";
+			objFrm注册.ShowDialog();
+		}
+
+		private void Menu删除_Click(global::System.Object sender, global::System.EventArgs e)
+		{
+			try
+			{
+				global::Microsoft.VisualBasic.FileSystem.Kill(TXTFilePath.Text);
+				TreeView1.SelectedNode.Remove();
+			}
+			catch (global::System.Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void MenuCVA_Click(global::System.Object sender, global::System.EventArgs e) => MenuVA_Click(sender, e);
+
+		private void MenuCVB_Click(global::System.Object sender, global::System.EventArgs e) => MenuVB_Click(sender, e);
+
+		private void MenuC显示A_Click(global::System.Object sender, global::System.EventArgs e) => Menu显示A_Click(sender, e);
+
+		private void MenuC显示B_Click(global::System.Object sender, global::System.EventArgs e) => Menu显示B_Click(sender, e);
+
+		private void MenuC家长_Click(global::System.Object sender, global::System.EventArgs e) => Menu家长_Click(sender, e);
+
+		private void MenuC删除_Click(global::System.Object sender, global::System.EventArgs e) => Menu删除_Click(sender, e);
+
+		private void ToolBar1_ButtonClick(global::System.Object sender, global::System.Windows.Forms.ToolBarButtonClickEventArgs e)
+		{
+			if (ReferenceEquals(e.Button, TButVA))
+				MenuVA_Click(sender, e);
+			else if (ReferenceEquals(e.Button, TButVB))
+				MenuVB_Click(sender, e);
+			else if (ReferenceEquals(e.Button, TButSA))
+				Menu显示A_Click(sender, e);
+			else if (ReferenceEquals(e.Button, TButSB))
+				Menu显示B_Click(sender, e);
+			else if (ReferenceEquals(e.Button, TButJM))
+				Menu家长_Click(sender, e);
+			else if (ReferenceEquals(e.Button, TBut删除))
+				Menu删除_Click(sender, e);
 		}
 	}
 }
