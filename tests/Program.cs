@@ -1,8 +1,6 @@
 using System;
 using System.Threading;
 
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 static class Program
 {
     static bool finished;
