@@ -54,8 +54,8 @@ public sealed class FrmMainTests : IDisposable
         return path;
     }
 
-    object Call(string method, params object[] args) =>
-        typeof(FrmMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+    void OpenBrower() =>
+        typeof(FrmMain).GetMethod("OpenBrower", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
 
     static IEnumerable<TreeNode> All(TreeNodeCollection nodes) =>
         nodes.Cast<TreeNode>().SelectMany(node => new[] { node }.Concat(All(node.Nodes)));
@@ -64,7 +64,7 @@ public sealed class FrmMainTests : IDisposable
 
     void Choose(string fullPath)
     {
-        Call("OpenBrower");
+        OpenBrower();
         form.TreeView1.SelectedNode = Node(fullPath);
     }
 
@@ -86,7 +86,7 @@ public sealed class FrmMainTests : IDisposable
         Make("儿童学习乐园", "自定义", "a.swf");
         Make("儿童学习乐园", "自定义", "notes.txt");
         Make("儿童学习乐园", "悠悠", "歌", "b.swf");
-        Call("OpenBrower");
+        OpenBrower();
         Assert.Equal(
             new[] { "儿童学习乐园", "儿童学习乐园\\悠悠", "儿童学习乐园\\悠悠\\歌", "儿童学习乐园\\悠悠\\歌\\b.swf", "儿童学习乐园\\自定义", "儿童学习乐园\\自定义\\a.swf" },
             All(form.TreeView1.Nodes).Select(node => node.FullPath).OrderBy(path => path, StringComparer.Ordinal));
@@ -96,7 +96,7 @@ public sealed class FrmMainTests : IDisposable
     public void TooltipNamesTheNodeUnderTheMouse()
     {
         Make("儿童学习乐园", "自定义", "a.swf");
-        Call("OpenBrower");
+        OpenBrower();
         form.TreeView1.ExpandAll();
         var bounds = Node("儿童学习乐园\\自定义\\a.swf").Bounds;
         Raise(form.TreeView1, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, bounds.Left + 1, bounds.Top + 1, 0));
