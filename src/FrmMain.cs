@@ -264,7 +264,8 @@ namespace 儿童学习乐园
 							AxWindowsMediaPlayer1.URL = TXTFilePath.Text;
 						}
 					}
-					StatusBar1.Panels[1].Text = "提示：点击左侧资源列表则可播放 *** 出现停滞时，请点击菜单栏播放按钮";
+					else
+						StatusBar1.Panels[1].Text = "提示：点击左侧资源列表则可播放 *** 出现停滞时，请点击菜单栏播放按钮";
 				}
 			}
 			catch (global::System.Exception ex)
