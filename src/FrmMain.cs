@@ -116,9 +116,9 @@ namespace 儿童学习乐园
 				TXTFilePath.Text = global::System.Windows.Forms.Application.StartupPath + "\\" + TreeView1.SelectedNode.FullPath;
 				TXTFileName2.Text = Strings.Right(Strings.Left(TreeView1.SelectedNode.FullPath, 11), 5);
 				FlashPlay();
-				if (Conversions.ToBoolean(AxShockwaveFlash1.Visible))
+				if (AxShockwaveFlash1.Visible)
 					AxShockwaveFlash1.Play();
-				else if (Conversions.ToBoolean(AxShockwaveFlash2.Visible))
+				else if (AxShockwaveFlash2.Visible)
 					AxShockwaveFlash2.Play();
 			}
 			catch (global::System.Exception ex)
@@ -139,11 +139,11 @@ namespace 儿童学习乐园
 				{
 					AxShockwaveFlash1.Refresh();
 					AxShockwaveFlash1.Loop = false;
-					AxShockwaveFlash1.BGColor = Conversions.ToString(0);
+					AxShockwaveFlash1.BGColor = "0";
 					AxShockwaveFlash1.Update();
 					AxShockwaveFlash2.Refresh();
 					AxShockwaveFlash2.Loop = false;
-					AxShockwaveFlash2.BGColor = Conversions.ToString(0);
+					AxShockwaveFlash2.BGColor = "0";
 					AxShockwaveFlash2.Update();
 					AxShockwaveFlash1.Movie = global::System.Windows.Forms.Application.StartupPath + "\\EtxxlyLoad.dll";
 					AxShockwaveFlash2.Movie = global::System.Windows.Forms.Application.StartupPath + "\\EtxxlyLoad.dll";
@@ -156,7 +156,7 @@ namespace 儿童学习乐园
 					if (Operators.CompareString(TXTFileName2.Text, "\\自定义\\", false) == 0)
 					{
 						AxShockwaveFlash1.Update();
-						AxShockwaveFlash1.BGColor = Conversions.ToString(0);
+						AxShockwaveFlash1.BGColor = "0";
 						AxShockwaveFlash1.Movie = TXTFilePath.Text;
 						StatusBar1.Panels[1].Text = "正在播放：" + global::System.IO.Path.GetFileName(TXTFileName.Text) + " *** 提示：若出现停滞，请点击菜单栏播放按钮";
 						Menu删除.Enabled = true;
@@ -185,7 +185,7 @@ namespace 儿童学习乐园
 						AxShockwaveFlash2.Visible = false;
 						AxShockwaveFlash1.Refresh();
 						AxShockwaveFlash1.Loop = false;
-						AxShockwaveFlash1.BGColor = Conversions.ToString(0);
+						AxShockwaveFlash1.BGColor = "0";
 						AxShockwaveFlash1.Update();
 						AxShockwaveFlash1.Movie = TXTFilePathTemp.Text;
 					}
@@ -206,7 +206,7 @@ namespace 儿童学习乐园
 							AxShockwaveFlash2.Movie = TXTFilePathTemp.Text;
 							AxShockwaveFlash2.Refresh();
 							AxShockwaveFlash2.Update();
-							AxShockwaveFlash2.BGColor = Conversions.ToString(0);
+							AxShockwaveFlash2.BGColor = "0";
 							if (TXTFilePath.Text.IndexOf("歌") >= 0 | TXTFilePath.Text.IndexOf("诗") >= 0 | TXTFilePath.Text.IndexOf("成语") >= 0 | TXTFilePath.Text.IndexOf("故事") >= 0)
 							{
 								AxShockwaveFlash2.Loop = true;
@@ -225,7 +225,7 @@ namespace 儿童学习乐园
 							AxShockwaveFlash2.Visible = false;
 							AxShockwaveFlash1.Refresh();
 							AxShockwaveFlash1.Loop = false;
-							AxShockwaveFlash1.BGColor = Conversions.ToString(0);
+							AxShockwaveFlash1.BGColor = "0";
 							AxShockwaveFlash1.Update();
 							AxShockwaveFlash1.Movie = TXTFilePathTemp.Text;
 							if (TXTFilePath.Text.IndexOf("歌") >= 0 | TXTFilePath.Text.IndexOf("诗") >= 0 | TXTFilePath.Text.IndexOf("成语") >= 0 | TXTFilePath.Text.IndexOf("故事") >= 0)
@@ -593,17 +593,17 @@ namespace 儿童学习乐园
 
 		private void MenuVA_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			if (Conversions.ToBoolean(AxShockwaveFlash1.Visible))
+			if (AxShockwaveFlash1.Visible)
 				AxShockwaveFlash1.Play();
-			else if (Conversions.ToBoolean(AxShockwaveFlash2.Visible))
+			else if (AxShockwaveFlash2.Visible)
 				AxShockwaveFlash2.Play();
 		}
 
 		private void MenuVB_Click(global::System.Object sender, global::System.EventArgs e)
 		{
-			if (Conversions.ToBoolean(AxShockwaveFlash1.Visible))
+			if (AxShockwaveFlash1.Visible)
 				AxShockwaveFlash1.Stop();
-			else if (Conversions.ToBoolean(AxShockwaveFlash2.Visible))
+			else if (AxShockwaveFlash2.Visible)
 				AxShockwaveFlash2.Stop();
 		}
 
