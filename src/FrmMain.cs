@@ -191,12 +191,12 @@ namespace 儿童学习乐园
 					}
 					else
 					{
-						string FileName1;
-						global::System.IO.FileInfo classFile1;
-						FileName1 = global::System.Windows.Forms.Application.StartupPath + "\\Common\\SDK\\EtxxlyTar.dll";
-						classFile1 = new global::System.IO.FileInfo(FileName1);
-						if (classFile1.Exists)
-							global::Microsoft.VisualBasic.FileSystem.Kill(FileName1);
+						string FileName;
+						global::System.IO.FileInfo classFile;
+						FileName = global::System.Windows.Forms.Application.StartupPath + "\\Common\\SDK\\EtxxlyTar.dll";
+						classFile = new global::System.IO.FileInfo(FileName);
+						if (classFile.Exists)
+							global::Microsoft.VisualBasic.FileSystem.Kill(FileName);
 						JM();
 						if (TXTFilePath.Text.IndexOf("贝瓦") >= 0)
 						{
