@@ -15,7 +15,7 @@ namespace 儿童学习乐园
 		private delegate global::System.Windows.Forms.TreeNode AddTreeNodeHandler(string str);
 		private delegate global::System.Windows.Forms.TreeNode AddFileHandler(string str, CLASSIO cls, global::System.Windows.Forms.TreeNode node);
 
-		private global::System.Windows.Forms.TreeNode tmpTreeNode;
+		private global::System.Windows.Forms.TreeNode toolTipNode;
 
 		private void FrmMain_Load(global::System.Object sender, global::System.EventArgs e)
 		{
@@ -77,11 +77,11 @@ namespace 儿童学习乐园
 					mTreeViewToolTip.SetToolTip(TreeView1, null);
 				else
 				{
-					if (ReferenceEquals(node, tmpTreeNode))
+					if (ReferenceEquals(node, toolTipNode))
 						return;
 					mTreeViewToolTip.AutomaticDelay = 500;
 					mTreeViewToolTip.SetToolTip(TreeView1, node.Text);
-					tmpTreeNode = node;
+					toolTipNode = node;
 				}
 			}
 		}
