@@ -128,7 +128,6 @@ namespace 儿童学习乐园
 			}
 		}
 
-		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining | global::System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
 		public void FlashPlay()
 		{
 			try
